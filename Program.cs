@@ -7,7 +7,7 @@ public class UserDefinedFunctions
     public static SqlInt32 Calculate(SqlInt32 passes, SqlInt32 repeat, SqlInt32 seed)
     {
 
-        int ints = 0;
+        int sum = 0;
 
         // Runs repeat × passes additions, e.g. repeat 3, passes 4, seed 2 returns 24; zero or
         // negative counts skip the loop and return 0.
@@ -19,12 +19,12 @@ public class UserDefinedFunctions
 
                 // Default unchecked arithmetic lets the sum wrap past Int32 range instead of
                 // throwing.
-                ints += seed.Value;
+                sum += seed.Value;
             }
         }
 
 
-        return ints;
+        return sum;
     }
 
     [Microsoft.SqlServer.Server.SqlFunction]
