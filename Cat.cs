@@ -44,8 +44,7 @@ public class Cat : INullable
     {
         // Param1 is ignored. A Tiger runs the inherited FeedTheCat, so the result is always
         // "Meow".
-        Tiger val = new Tiger();
-        return val.FeedTheCat("");
+        return new Tiger().FeedTheCat("");
     }
 
     public SqlString FeedTheCat(SqlString Param1)
